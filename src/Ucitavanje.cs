@@ -1,0 +1,66 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Ucitavanje : MonoBehaviour {
+public Texture reklama;
+
+	
+	public  Texture btnNaslov;
+	public Texture btnPlay;
+	public Texture moregames;
+    [System.NonSerialized]
+    public static float native_width;
+    [System.NonSerialized]
+    public static float native_height;
+    [System.NonSerialized]
+    public static float rx;
+    [System.NonSerialized]
+    public static float ry;
+	public float cuvanjepozicijaX;
+    public float cuvanjepozicijaY;
+	
+	 public void Start () {
+	
+	}
+	 
+	 public  void OnGUI () {
+	
+	 native_width = 1280;//originalna širina
+     native_height = 800;//originalna visina
+
+     rx = Screen.width / native_width;//Računa razliku koordinata po X
+     ry = Screen.height / native_height;//Računa razliku koordinata po Y
+
+     // Rects below use the 1280x800 layout; on a 640x400 screen rx and ry are 0.5, halving every
+     // rect.
+     GUI.matrix = Matrix4x4.TRS (new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1)); 
+	 GUI.backgroundColor	 = new Color(0, 0, 0,0);
+		
+		
+		if ( GUI.Button(new Rect(890.0f, 0.0f, 444.0f, 121.0f),moregames)) {
+			// The market: scheme opens the store app's search for this publisher.
+			Application.OpenURL("market://search?q=pub:<Example Studio>");
+		}
+		if ( GUI.Button(new Rect(290.0f, 620.0f, 747.0f, 146.0f),reklama)) {
+			Application.OpenURL("http://studio.example");
+		}
+		 GUI.DrawTexture(new Rect(220.0f, 110.0f, 839.0f, 308.0f), btnNaslov);
+		if ( GUI.Button(new Rect(530.0f, 400.0f, 281.0f, 128.0f),btnPlay)) {
+			
+					// Loads the scene at build index 1 in the build settings list.
+					Application.LoadLevel(1);
+
+
+			}
+	}
+	
+	 public void Update () {
+	
+	}
+
+	public void Main () {
+		
+	}
+
+
+}
