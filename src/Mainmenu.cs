@@ -44,7 +44,7 @@ public Texture reklama;
 		if ( GUI.Button(new Rect(290.0f, 680.0f, 747.0f, 146.0f),reklama)) {
 			Application.OpenURL("http://studio.example");
 		}
-		 GUI.DrawTexture(new Rect(220.0f, -0.0f, 839.0f, 308.0f), btnNaslov);
+		 GUI.DrawTexture(new Rect(220.0f, 0.0f, 839.0f, 308.0f), btnNaslov);
 		if ( GUI.Button(new Rect(530.0f, 350.0f, 281.0f, 128.0f),btnPlay)) {
 			
 					Application.LoadLevel(1);
